@@ -2,7 +2,7 @@ using Microsoft.SmallBasic.Library;
 
 internal sealed class _SmallBasicProgram    
 {   
-    internal static void _Main()  
+    internal static void Main()  
     {               
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         GraphicsWindow.PenColor = "black"; 
