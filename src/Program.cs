@@ -10,8 +10,8 @@ internal sealed class _SmallBasicProgram
         // The outline and the fill use the same position and size, so they cover the same
         // rectangle.
         GraphicsWindow.DrawRectangle ( 70 , 60 , 100 , 150 );  
-        GraphicsWindow.FillRectangle ( 70 , 60 , 100 , 150 ); 
         GraphicsWindow.BrushColor = "red";
+        GraphicsWindow.FillRectangle ( 70 , 60 , 100 , 150 ); 
 
         // Waits for a key only when the text window is showing, so a graphics-only run does not
         // wait.
