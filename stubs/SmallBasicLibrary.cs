@@ -5,7 +5,7 @@ namespace Microsoft.SmallBasic.Library
 {
     public static class GraphicsWindow
     {
-        public static string PenColor, BrushColor = "SlateBlue";
+        public static string PenColor, BrushColor;
         public static int PenWidth;
         internal static Form Window = new Form();
         public static void DrawRectangle(int x, int y, int width, int height)
